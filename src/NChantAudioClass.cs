@@ -101,5 +101,6 @@ namespace NSpeechKitLib
         [DispId(21)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void WindowProc([ComAliasName("stdole.OLE_HANDLE"), In] int hWnd, [In] int Msg, [In] int wParam = 0, [In] int lParam = 0);
+        public virtual extern event _INChantAudioEvents_ClientHasEventEventHandler ClientHasEvent;
     }
 }

@@ -296,5 +296,11 @@ namespace NSpeechKitLib
 
         #endregion
 
+        public virtual extern event _INChantSREvents_ClientHasEventEventHandler ClientHasEvent;
+
+        public virtual extern event _INChantSREvents_ClientCommandTableEventEventHandler ClientCommandTableEvent;
+
+        public virtual extern event _INChantSREvents_ClientFocusControlEventEventHandler ClientFocusControlEvent;
+
     }
 }

@@ -248,6 +248,8 @@ namespace NSpeechKitLib
             [In] int Msg,
             [In] int wParam = 0,
             [In] int lParam = 0);
+
+        public virtual extern event _INChantTTSEvents_ClientHasEventEventHandler ClientHasEvent;
     }
 
     /// <summary>
