@@ -1,6 +1,4 @@
 using System;
-using System.Reflection;
-using System.Runtime.InteropServices;
 using NSpeechKitLib;
 using NSpeechKitStubs;
 
@@ -17,7 +15,8 @@ namespace Example
             SpeechComponent.Register();
 
             NChantTTS tts = new NChantTTS();
-            Events<_INChantTTSEvents_Event>(tts).ClientHasEvent += () =>
+            // Mono does not create the event provider that ComEventInterface names, so Events<T> takes the runtime's step.
+            SpeechComponent.Events<_INChantTTSEvents_Event>(tts).ClientHasEvent += () =>
             {
                 int last = tts.GetResourceCount(ChantSpeechResource.CSREvent) - 1;
                 Console.WriteLine("{0}: {1}",
@@ -33,16 +32,9 @@ namespace Example
                 sr.AddResource(ChantSpeechResource.CSRCommandVocab, commands, phrase);
             }
             sr.EnableResource(ChantSpeechResource.CSRCommandVocab, commands);
-            Events<_INChantSREvents_Event>(sr).ClientCommandTableEvent += (command, id) =>
+            SpeechComponent.Events<_INChantSREvents_Event>(sr).ClientCommandTableEvent += (command, id) =>
                 Console.WriteLine("command: {0} (vocabulary {1})", command, id);
             sr.StartRecording(args[1], 0, ChantRecordingObject.CROText);
-        }
-
-        // Mono does not create the event provider that ComEventInterface names, so do the runtime's step here.
-        private static T Events<T>(object comObject)
-        {
-            Type provider = typeof(T).GetCustomAttribute<ComEventInterfaceAttribute>().EventProvider;
-            return (T)Activator.CreateInstance(provider, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { comObject }, null);
         }
     }
 }

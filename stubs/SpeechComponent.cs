@@ -27,6 +27,16 @@ namespace NSpeechKitStubs
             callbacks[typeof(NChantAudioClass)] = CreatedBy(() => new ChantAudio());
         }
 
+        /// <summary>
+        /// Creates the event provider that the event interface's ComEventInterface attribute names,
+        /// with the COM object: the runtime's step on `+=`, which Mono does not take.
+        /// </summary>
+        public static T Events<T>(object comObject)
+        {
+            Type provider = typeof(T).GetCustomAttribute<ComEventInterfaceAttribute>().EventProvider;
+            return (T)Activator.CreateInstance(provider, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { comObject }, null);
+        }
+
         private static ObjectCreationDelegate CreatedBy(Func<object> create)
         {
             return aggregator => Marshal.GetIUnknownForObject(create());

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Reflection;
-using System.Runtime.InteropServices;
 using NSpeechKitLib;
 using NSpeechKitStubs;
 using Xunit;
@@ -16,19 +14,12 @@ namespace NSpeechKitLib.Tests
             SpeechComponent.Register();
         }
 
-        // Mono does not create the event provider that ComEventInterface names, so do the runtime's step here.
-        private static T Events<T>(object comObject)
-        {
-            Type provider = typeof(T).GetCustomAttribute<ComEventInterfaceAttribute>().EventProvider;
-            return (T)Activator.CreateInstance(provider, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { comObject }, null);
-        }
-
         [Fact]
         public void SpeakingTextSignalsEachQueuedEvent()
         {
             NChantTTS tts = new NChantTTS();
             int signals = 0;
-            Events<_INChantTTSEvents_Event>(tts).ClientHasEvent += () => signals++;
+            SpeechComponent.Events<_INChantTTSEvents_Event>(tts).ClientHasEvent += () => signals++;
 
             tts.StartPlayback("Hello world");
 
@@ -52,7 +43,7 @@ namespace NSpeechKitLib.Tests
             sr.AddResource(ChantSpeechResource.CSRCommandVocab, vocabulary, "open file");
             sr.EnableResource(ChantSpeechResource.CSRCommandVocab, vocabulary);
             List<KeyValuePair<string, int>> commands = new List<KeyValuePair<string, int>>();
-            Events<_INChantSREvents_Event>(sr).ClientCommandTableEvent += (text, id) => commands.Add(new KeyValuePair<string, int>(text, id));
+            SpeechComponent.Events<_INChantSREvents_Event>(sr).ClientCommandTableEvent += (text, id) => commands.Add(new KeyValuePair<string, int>(text, id));
 
             sr.StartRecording("open file", 0, ChantRecordingObject.CROText);
             sr.StartRecording("format disk", 0, ChantRecordingObject.CROText);
@@ -67,7 +58,7 @@ namespace NSpeechKitLib.Tests
             NChantSR sr = new NChantSR();
             int button = sr.DefineResource(ChantSpeechResource.CSRWindow, "Save button");
             List<KeyValuePair<string, int>> focused = new List<KeyValuePair<string, int>>();
-            Events<_INChantSREvents_Event>(sr).ClientFocusControlEvent += (descriptor, id) => focused.Add(new KeyValuePair<string, int>(descriptor, id));
+            SpeechComponent.Events<_INChantSREvents_Event>(sr).ClientFocusControlEvent += (descriptor, id) => focused.Add(new KeyValuePair<string, int>(descriptor, id));
 
             sr.InvokeResource(ChantSpeechResource.CSRWindow, button);
 
@@ -80,7 +71,7 @@ namespace NSpeechKitLib.Tests
             string path = Path.GetTempFileName();
             NChantAudio audio = new NChantAudio();
             int signals = 0;
-            Events<_INChantAudioEvents_Event>(audio).ClientHasEvent += () => signals++;
+            SpeechComponent.Events<_INChantAudioEvents_Event>(audio).ClientHasEvent += () => signals++;
 
             audio.StartPlayback(0, path);
 
@@ -114,7 +105,7 @@ namespace NSpeechKitLib.Tests
         public void RemovingAHandlerUnadvisesOnlyItsOwnSink()
         {
             NChantTTS tts = new NChantTTS();
-            _INChantTTSEvents_Event events = Events<_INChantTTSEvents_Event>(tts);
+            _INChantTTSEvents_Event events = SpeechComponent.Events<_INChantTTSEvents_Event>(tts);
             int first = 0;
             int second = 0;
             _INChantTTSEvents_ClientHasEventEventHandler firstHandler = () => first++;
