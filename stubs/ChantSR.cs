@@ -42,11 +42,11 @@ namespace NSpeechKitStubs
         }
 
         /// <summary>
-        /// Removes one phrase, or the whole resource when no phrase is given.
+        /// Removes one phrase, or the whole resource when no phrase is given (an empty or null BSTR).
         /// </summary>
         public void RemoveResource(ChantSpeechResource eChantSpeechResource, int nResourceID, string bszResource)
         {
-            if (bszResource.Length == 0)
+            if (string.IsNullOrEmpty(bszResource))
             {
                 RemoveResource(eChantSpeechResource, nResourceID);
             }

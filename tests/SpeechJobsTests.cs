@@ -32,7 +32,8 @@ namespace NSpeechKitLib.Tests
 
         /// <summary>
         /// Only ClientCommandTableEvent has a handler, so ClientHasEvent reaches a sink whose
-        /// delegate is unset and must be dropped without error.
+        /// delegate is unset and must be dropped without error. A null phrase is COM's empty string,
+        /// so removing with it drops the whole vocabulary.
         /// </summary>
         [Fact]
         public void RecognizingAPhraseOfAnEnabledVocabularyGivesItsCommand()
@@ -50,6 +51,9 @@ namespace NSpeechKitLib.Tests
 
             Assert.Equal(new[] { new KeyValuePair<string, int>("open file", vocabulary) }, commands);
             Assert.Equal(ChantCallback.CCSRFalseRecognition, (ChantCallback)sr.GetResourceNumberProperty(ChantResourceNumberProperty.CRNEventChantCallback, 0));
+
+            sr.RemoveResource(ChantSpeechResource.CSRCommandVocab, vocabulary, null);
+            Assert.Equal(1, sr.GetResourceCount(ChantSpeechResource.CSRCommandVocab));
         }
 
         [Fact]
